@@ -26,7 +26,7 @@ class PrintMatrixD
         currentNumber = 0;
 
         // Go to the next cell while there is still cells in the matrix
-        while ((currentNumber < n * n))
+        while (currentNumber < n * n)
         {
             // For n = 3 the first pass fills 1-3 down, 4-5 right, 6-7 up, 8 left; the next pass
             // puts 9 in the centre.
